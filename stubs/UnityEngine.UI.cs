@@ -1,0 +1,6 @@
+// Stand-in for Unity's UI label.
+namespace UnityEngine.UI;
+
+public class Text {
+    public string text;
+}
